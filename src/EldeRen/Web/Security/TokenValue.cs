@@ -1,8 +1,4 @@
-using EldeRen.Configuration;
-using EldeRen.Cryptography;
-using EldeRen.Data;
 using EldeRen.Http;
-using EldeRen.Utils;
 using System;
 
 namespace EldeRen.Web.Security
